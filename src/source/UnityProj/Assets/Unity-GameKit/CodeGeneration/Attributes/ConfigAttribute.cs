@@ -1,0 +1,9 @@
+using System;
+
+namespace GameKit
+{
+	[AttributeUsage(AttributeTargets.Interface)]
+	public class ConfigAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace GameKit
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public class EventAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace GameKit
+{
+	[AttributeUsage(AttributeTargets.Property)]
+	public class ImplementManuallyAttribute : Attribute
+	{
+	}
+}
